@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class GetCoinOnDestroy : MonoBehaviour
+{
+    public int money = 1;
+    public GameObject getCoinPrefab;
+
+    /// <summary>
+    /// Runs on every disable, not only on destruction, and spawns the coin effect and pays out each
+    /// time.
+    /// </summary>
+    private void OnDisable()
+    {
+        GameObject getMoneyObj = GameObject.Instantiate(getCoinPrefab, transform.position, Quaternion.LookRotation(Vector3.forward, Vector3.up));
+
+        SingletonMono<MoneyManager>.GetInstance()?.GetMoney(money);
+    }
+}
