@@ -1,4 +1,3 @@
-using Bros.Triggers;
 using DG.Tweening;
 using UnityEngine;
 
