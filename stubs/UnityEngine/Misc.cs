@@ -77,7 +77,7 @@ namespace UnityEngine
 
 namespace UnityEngine.Scripting
 {
-    [AttributeUsage(AttributeTargets.All)] public class PreserveAttribute : Attribute { }
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)] public class PreserveAttribute : Attribute { }
 }
 
 namespace UnityEngine.Events

@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// also remove the generic instantiations it forces.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Inequality stub for Slider. Both operands are typed as UnityEngine.Object, so this

@@ -6,7 +6,6 @@ using System.Security.Permissions;
 
 using Unity.VisualScripting;
 using UnityEngine.Scripting;
-using UnityEngine.Scripting.APIUpdating;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

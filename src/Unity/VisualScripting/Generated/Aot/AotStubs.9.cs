@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// create these at run time when a graph asks for them.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 /// <summary>
 /// Every stub follows one pattern and is keyed by a component type plus an operator name. Each
