@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using InteractSystem;
 using TMPro;
 using UnityEngine;
 using UnityStub;
@@ -20,6 +22,25 @@ public static class FarmScene
     public static void Build()
     {
         BuildDay();
+        var player = BuildPlayer();
+        BuildShop();
+        BuildMap();
+        BuildRespawn(player);
+    }
+
+    static T AddTrigger<T>(GameObject g, Vector3 size) where T : Component
+    {
+        var box = g.AddComponent<BoxCollider>();
+        box.isTrigger = true;
+        box.size = size;
+        return g.AddComponent<T>();
+    }
+
+    static GameObject At(string name, Vector3 position)
+    {
+        var g = new GameObject(name);
+        g.transform.position = position;
+        return g;
     }
 
     /// <summary>Sets a private [SerializeField] field, as the scene file does.</summary>
@@ -61,5 +82,61 @@ public static class FarmScene
         var timeUI = new GameObject("TimeUI").AddComponent<TimeUI>();
         timeUI.panel = Child(timeUI.gameObject, "TimePanel");
         Child(timeUI.panel, "TimeText").AddComponent<TextMeshProUGUI>();
+    }
+
+    static GameObject BuildPlayer()
+    {
+        var actionM = new GameObject("PlayerActionManager").AddComponent<PCDPlayerActionManager>();
+        actionM.actionKeys = new List<PCDPlayerActionManager.ActionKey>
+        {
+            new() { playerName = "P1", actionName = "FirstInteract", key = KeyCode.E },
+            new() { playerName = "P1", actionName = "RespawnInteract", key = KeyCode.Q },
+        };
+
+        var player = At("P1", Vector3.zero);
+        player.AddComponent<BoxCollider>().size = new Vector3(1, 2, 1);
+        player.AddComponent<Rigidbody>();
+        player.AddComponent<InteractComp>();
+        player.AddComponent<PCDPlayerInteractionManager>().playerName = "P1";
+        player.AddComponent<PCDHumanCharacter>().oneConditionRuntimeSecond = 5;
+        var config = ScriptableObject.CreateInstance<ConditionConfig>();
+        config.saitity = 1;
+        config.saitityMax = 1;
+        player.AddComponent<Condition>().dataConfig = config;
+
+        var tips = new GameObject("FocusObjectNameTips").AddComponent<UI_FocusObjectNameTips>();
+        Child(tips.gameObject, "FocusTipText").AddComponent<TextMeshProUGUI>();
+        new GameObject("MoneyManager").AddComponent<MoneyManager>().money = 20;
+        return player;
+    }
+
+    static void BuildShop()
+    {
+        var seedBag = EngineHost.MakePrefab("CarrotSeedBag");
+        AddTrigger<PickableObject>(seedBag, new Vector3(0.5f, 0.5f, 0.5f)).interactHint = "拾取胡萝卜种子";
+
+        var shelf = AddTrigger<GoodShelf>(At("SeedShelf", new Vector3(0, 0, 6)), new Vector3(3, 2, 3));
+        shelf.shelfName = "CarrotSeeds";
+        shelf.interactHint = "购买胡萝卜种子";
+        var good = Child(shelf.gameObject, "CarrotSeedGood").AddComponent<Perchasable>();
+        good.price = 5;
+        good.pickablePrefab = seedBag;
+    }
+
+    static void BuildMap()
+    {
+        var map = AddTrigger<Map_Pickable>(At("Map", new Vector3(-4, 0, 0)), new Vector3(2, 2, 2));
+        map.interactHint = "拾取地图";
+        map.mapUI = new GameObject("MapUI");
+    }
+
+    static void BuildRespawn(GameObject player)
+    {
+        var respawnM = At("RespawnManager", Vector3.zero).AddComponent<RespawnManager>();
+        respawnM.needRespawns = new[] { player.transform };
+        respawnM.respawnPoint = At("RespawnPoint", new Vector3(0, 0, -1)).transform;
+        var respawn = respawnM.gameObject.AddComponent<RespawnAction>();
+        respawn.respawnM = respawnM;
+        respawn.respawnTarget = player.transform;
     }
 }

@@ -14,6 +14,7 @@ public static class Program
 {
     public static void Main()
     {
+        MoreMountains.Tools.MMEventManager.AddListener(new Status.GameEvents());
         FarmScene.Load();
         Console.WriteLine("Loaded \"" + FarmScene.Name + "\"");
         Console.Write(Status.Read());

@@ -1,5 +1,8 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using InteractSystem;
+using MoreMountains.Tools;
 using TMPro;
 using UnityEngine;
 
@@ -27,6 +30,34 @@ public static class Status
         var timeUI = Object.FindObjectOfType<TimeUI>();
         if (timeUI)
             s.AppendLine($"  time panel {(timeUI.panel.activeSelf ? "shown" : "hidden")}");
+
+        var interact = Object.FindObjectsOfType<InteractComp>(true).FirstOrDefault();
+        if (interact)
+        {
+            var character = interact.GetComponent<PCDHumanCharacter>();
+            var condition = interact.GetComponent<Condition>();
+            s.AppendLine($"  player {interact.name} at {interact.transform.position}{(interact.gameObject.activeSelf ? "" : " (hidden)")}  saitity {condition.data.saitity:F2}  {(character.moveSM.moveInput.run ? "running" : "not running")}");
+            s.AppendLine($"  in hand {(interact.holdingItem ? interact.holdingItem.name : "nothing")}  in range {(interact.interactable && interact.interactable.interactor == interact ? interact.interactable.name : "nothing")}");
+        }
+        var actionM = SingletonMono<PCDPlayerActionManager>.GetInstance();
+        if (actionM && actionM.hints.Count > 0)
+            s.AppendLine("  actions " + string.Join(", ", actionM.hints));
+        var moneyM = SingletonMono<MoneyManager>.GetInstance();
+        if (moneyM)
+            s.AppendLine($"  money {moneyM.money}");
+        foreach (var shelf in Object.FindObjectsOfType<GoodShelf>(false))
+            s.AppendLine($"  shelf {shelf.shelfName}: {(shelf.good ? shelf.good.name + " for " + shelf.good.price : "sold")}");
+        foreach (var map in Object.FindObjectsOfType<Map_Pickable>(false))
+            s.AppendLine($"  map UI {(map.mapUI.activeSelf ? "shown" : "hidden")}");
+        if (GameEvents.raised.Count > 0)
+            s.AppendLine("  events raised: " + string.Join(", ", GameEvents.raised));
         return s.ToString();
+    }
+
+    /// <summary>Listens to the game's MMGameEvents, as a scene's listeners would.</summary>
+    public class GameEvents : MMEventListener<MMGameEvent>
+    {
+        public static readonly List<string> raised = new();
+        public void OnMMEvent(MMGameEvent e) => raised.Add(e.EventName);
     }
 }

@@ -1,0 +1,10 @@
+namespace InteractSystem
+{
+    /// <summary>
+    /// An item an InteractComp can hold.
+    /// </summary>
+    public interface IPickable
+    {
+        void PickedBy(InteractComp picker);
+    }
+}

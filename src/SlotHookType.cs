@@ -1,0 +1,9 @@
+/// <summary>
+/// What a GenericSlotHook checks on an item.
+/// </summary>
+public enum SlotHookType
+{
+    CheckVegetableType,
+    CheckGOName,
+    CheckTargetComponent,
+}
