@@ -26,6 +26,7 @@ public static class FarmScene
         BuildShop();
         BuildMap();
         BuildRespawn(player);
+        BuildBicycle(player);
     }
 
     static T AddTrigger<T>(GameObject g, Vector3 size) where T : Component
@@ -103,6 +104,13 @@ public static class FarmScene
         config.saitity = 1;
         config.saitityMax = 1;
         player.AddComponent<Condition>().dataConfig = config;
+        player.AddComponent<PCDRider>().ridingBicycleAnimIndex = 8;
+        var human = Child(player, "PCDHuman").AddComponent<PCDHuman>();
+        human.lHand = Child(human.gameObject, "LHand", new Vector3(-0.3f, 1, 0.2f)).transform;
+        human.rHand = Child(human.gameObject, "RHand", new Vector3(0.3f, 1, 0.2f)).transform;
+        human.lFoot = Child(human.gameObject, "LFoot", new Vector3(-0.15f, 0, 0)).transform;
+        human.rFoot = Child(human.gameObject, "RFoot", new Vector3(0.15f, 0, 0)).transform;
+        human.head = Child(human.gameObject, "Head", new Vector3(0, 1.7f, 0)).transform;
 
         var tips = new GameObject("FocusObjectNameTips").AddComponent<UI_FocusObjectNameTips>();
         Child(tips.gameObject, "FocusTipText").AddComponent<TextMeshProUGUI>();
@@ -138,5 +146,28 @@ public static class FarmScene
         var respawn = respawnM.gameObject.AddComponent<RespawnAction>();
         respawn.respawnM = respawnM;
         respawn.respawnTarget = player.transform;
+    }
+
+    static void BuildBicycle(GameObject player)
+    {
+        var camera = At("Main Camera", new Vector3(0, 6, -8));
+        camera.AddComponent<Camera>();
+        var cameraM = camera.AddComponent<CameraManager>();
+        cameraM.followTarget = player.transform;
+        cameraM.followOffset = new Vector3(0, 6, -8);
+
+        var bicycle = At("ElectricBicycle", new Vector3(6, 0, 0));
+        bicycle.AddComponent<BoxCollider>().size = new Vector3(2.5f, 2, 2.5f);
+        bicycle.GetComponent<BoxCollider>().isTrigger = true;
+        bicycle.AddComponent<PCDElectricBicycleCharacter>().oneConditionRuntimeSecond = 3;
+        bicycle.AddComponent<Battery>().power = 1;
+        var vehicle = bicycle.AddComponent<PCDVehicle>();
+        vehicle.interactHint = "上车";
+        vehicle.rootPoint = Child(bicycle, "RootPoint", new Vector3(0, 0.8f, -0.2f)).transform;
+        vehicle.lHandPoint = Child(bicycle, "LHandPoint", new Vector3(-0.3f, 1.2f, 0.6f)).transform;
+        vehicle.rHandPoint = Child(bicycle, "RHandPoint", new Vector3(0.3f, 1.2f, 0.6f)).transform;
+        vehicle.lFootPoint = Child(bicycle, "LFootPoint", new Vector3(-0.2f, 0.3f, 0)).transform;
+        vehicle.rFootPoint = Child(bicycle, "RFootPoint", new Vector3(0.2f, 0.3f, 0)).transform;
+        vehicle.lookAtPoint = Child(bicycle, "LookAtPoint", new Vector3(0, 1.5f, 5)).transform;
     }
 }

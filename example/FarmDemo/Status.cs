@@ -49,6 +49,20 @@ public static class Status
             s.AppendLine($"  shelf {shelf.shelfName}: {(shelf.good ? shelf.good.name + " for " + shelf.good.price : "sold")}");
         foreach (var map in Object.FindObjectsOfType<Map_Pickable>(false))
             s.AppendLine($"  map UI {(map.mapUI.activeSelf ? "shown" : "hidden")}");
+        foreach (var vehicle in Object.FindObjectsOfType<PCDVehicle>(false))
+        {
+            var bike = vehicle.GetComponent<PCDHumanCharacter>();
+            var battery = vehicle.GetComponent<Battery>();
+            var rider = vehicle.riderPCDHumanClone;
+            s.AppendLine($"  {vehicle.name} at {vehicle.transform.position}  ridden by {(vehicle.rider ? vehicle.rider.name : "nobody")}  character {(bike.enabled ? "on" : "off")}"
+                + $"  battery {(battery ? battery.power.ToString("F2") : "none")}  {(bike.moveSM.moveInput.run ? "running" : "not running")}");
+            if (rider)
+                s.AppendLine($"    {rider.name} on {rider.transform.parent.name} pose layer {rider.bodyPoseLayerOverride}  hands {rider.lHand.position} {rider.rHand.position}  feet {rider.lFoot.position} {rider.rFoot.position}");
+        }
+        if (Camera.main)
+            s.AppendLine($"  camera at {Camera.main.transform.position} following {(SingletonMono<CameraManager>.GetInstance()?.followTarget?.name ?? "nothing")}");
+        foreach (var line in Drawing.DrawingManager.LinesThisFrame)
+            s.AppendLine($"  line drawn {line.a} to {line.b} colour {line.color} width {line.width}");
         if (GameEvents.raised.Count > 0)
             s.AppendLine("  events raised: " + string.Join(", ", GameEvents.raised));
         return s.ToString();

@@ -82,12 +82,18 @@ namespace UnityStub
 
         // ---- input and frames ----
 
-        public static void KeyDown(params KeyCode[] keys) => held.UnionWith(keys);
+        /// <summary>Keys down from the next frame on; a key released since the last frame gets that frame first.</summary>
+        public static void KeyDown(params KeyCode[] keys)
+        {
+            if (keys.Any(k => Input.now.Contains(k) && !held.Contains(k))) Step();
+            held.UnionWith(keys);
+        }
+        /// <summary>Keys up from the next frame on.</summary>
         public static void KeyUp(params KeyCode[] keys) => held.ExceptWith(keys);
-        /// <summary>Keys down for one frame, then a frame with them released.</summary>
-        public static void Press(params KeyCode[] keys) { KeyDown(keys); Step(); KeyUp(keys); Step(); }
-        /// <summary>Keys held together for the seconds given, then a frame with them released.</summary>
-        public static void Hold(float seconds, params KeyCode[] keys) { KeyDown(keys); Wait(seconds); KeyUp(keys); Step(); }
+        /// <summary>Keys down for one frame; the next frame sees them released.</summary>
+        public static void Press(params KeyCode[] keys) { KeyDown(keys); Step(); KeyUp(keys); }
+        /// <summary>Keys held together for the seconds given; the next frame sees them released.</summary>
+        public static void Hold(float seconds, params KeyCode[] keys) { KeyDown(keys); Wait(seconds); KeyUp(keys); }
         public static void Wait(float seconds) => Step(Math.Max(1, (int)Math.Round(seconds / FrameTime)));
 
         public static void Step(int frames = 1)

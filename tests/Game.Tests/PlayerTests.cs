@@ -19,6 +19,7 @@ public class PlayerTests : SceneTest, MMEventListener<MMGameEvent>
     public void WalksAtWalkSpeed()
     {
         EngineHost.Hold(1, KeyCode.W);
+        EngineHost.Step(); // the body moves on the physics step after the frame that set its velocity
         Assert.Equal(3, player.transform.position.z, 1);
         Assert.Equal(0, player.transform.position.x, 3);
     }
@@ -27,6 +28,7 @@ public class PlayerTests : SceneTest, MMEventListener<MMGameEvent>
     public void RunsOnSaitityUntilEmptyThenWalks()
     {
         EngineHost.Hold(1, KeyCode.W, KeyCode.LeftShift);
+        EngineHost.Step();
         Assert.Equal(6, player.transform.position.z, 1);
         Assert.Equal(0.8f, Saitity, 1); // one unit lasts 5 s
 
