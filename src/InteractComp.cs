@@ -10,7 +10,8 @@ namespace InteractSystem
     {
         public PickableObject holdingItem;
         public PCDTriggerInteractable interactable;
-        public Vector3 holdOffset = new Vector3(0, 1, 1);
+        public PullableObject pullingObject;
+        public Vector3 holdOffset = new Vector3(0, 1, 0.8f);
 
         public void Pick(IPickable item)
         {
@@ -24,7 +25,8 @@ namespace InteractSystem
         }
 
         /// <summary>
-        /// Lets the item go where it is; it stays in range, so the same key picks it up again.
+        /// Lets the item go where it is. An item left touching the holder is in range at once, as
+        /// its trigger counted it while held.
         /// </summary>
         public void Drop()
         {
@@ -34,8 +36,13 @@ namespace InteractSystem
             holdingItem = null;
             item.picker = null;
             item.OnDroppedBy(this);
-            item.interactor = this;
-            interactable = item;
+            Collider mine = GetComponent<Collider>();
+            Collider its = item.GetComponent<Collider>();
+            if (mine && its && mine.bounds.Intersects(its.bounds))
+            {
+                item.interactor = this;
+                interactable = item;
+            }
         }
 
         private void LateUpdate()

@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// The player's "FirstInteract": interacts with the interactable in range when it allows, or drops
-/// the held item when nothing is in range.
+/// the held item when nothing is in range; while pulling, the key's release lets go.
 /// </summary>
 public class PCDPlayerInteractionManager : MonoBehaviour, IPCDActionHandler
 {
@@ -26,6 +26,12 @@ public class PCDPlayerInteractionManager : MonoBehaviour, IPCDActionHandler
             return;
 
         var actionM = SingletonMono<PCDPlayerActionManager>.GetInstance();
+        // While pulling, letting go of the key ends the pull.
+        if (interactComp.pullingObject)
+        {
+            actionM.RegisterAction(playerName, "FirstInteract", "GetKeyUp", "松开", interactComp.pullingObject.ReleasePull);
+            return;
+        }
         PCDTriggerInteractable target = interactComp.interactable;
         // In range while the interactable still counts this interactor; it clears that after use.
         if (target && target.interactor == interactComp)

@@ -27,6 +27,10 @@ public static class FarmScene
         BuildMap();
         BuildRespawn(player);
         BuildBicycle(player);
+        BuildSlingshot();
+        BuildMushroom();
+        BuildSocket();
+        BuildTether();
     }
 
     static T AddTrigger<T>(GameObject g, Vector3 size) where T : Component
@@ -169,5 +173,53 @@ public static class FarmScene
         vehicle.lFootPoint = Child(bicycle, "LFootPoint", new Vector3(-0.2f, 0.3f, 0)).transform;
         vehicle.rFootPoint = Child(bicycle, "RFootPoint", new Vector3(0.2f, 0.3f, 0)).transform;
         vehicle.lookAtPoint = Child(bicycle, "LookAtPoint", new Vector3(0, 1.5f, 5)).transform;
+    }
+
+    static void BuildSlingshot()
+    {
+        var stone = EngineHost.MakePrefab("Stone");
+        stone.AddComponent<PickableObject>();
+        stone.AddComponent<Rigidbody>();
+
+        var slingshot = At("Slingshot", new Vector3(0, 0, -6));
+        var pull = AddTrigger<Pullable_SingShot>(slingshot, new Vector3(3, 2, 3));
+        pull.interactHint = "拉弹弓";
+        pull.pullInfo.archoringTransition = 0.25f;
+        pull.pullInfo.pullOutDistance = 100;
+        // The pouch faces the player; the shot goes away from it.
+        pull.slot = Child(slingshot, "Pouch", new Vector3(0, 0.5f, 0.5f)).AddComponent<PCDItemSlot>();
+        pull.shootStartPoint = Child(slingshot, "ShootStartPoint", new Vector3(0, 0.5f, -0.5f)).transform;
+        slingshot.AddComponent<SingShotSlotReloader>().reloadObjPrefabs = new[] { stone };
+        var aim = slingshot.AddComponent<SingShotAimLine>();
+        aim.singShot = pull;
+        aim.lineColor = Color.red;
+    }
+
+    static void BuildMushroom()
+    {
+        var mushroom = AddTrigger<Pullable_Mushroom>(At("Mushroom", new Vector3(-4, 0, -6)), new Vector3(3, 2, 3));
+        mushroom.interactHint = "拔蘑菇";
+        mushroom.pullInfo.pullOutDistance = 2;
+    }
+
+    static void BuildSocket()
+    {
+        var socket = At("MicroSocket", new Vector3(4, 0, -8));
+        socket.AddComponent<Socket>().acceptPlugType = Plug.PlugType.Micro;
+        AddTrigger<PCDSocket>(socket, new Vector3(3, 2, 3)).interactHint = "插上";
+        foreach (var (name, type, x) in new[] { ("MicroPlug", Plug.PlugType.Micro, 4f), ("NormalPlug", Plug.PlugType.Normal, 6.5f) })
+        {
+            var plug = At(name, new Vector3(x, 0, -4));
+            plug.AddComponent<Plug>().plugType = type;
+            AddTrigger<PickableObject>(plug, Vector3.one).interactHint = "拾取插头";
+        }
+    }
+
+    static void BuildTether()
+    {
+        var post = At("TetherPost", new Vector3(0, 0, 12));
+        var item = AddTrigger<StaticPickableObject>(At("TetheredBucket", new Vector3(0, 0, 12)), Vector3.one);
+        item.interactHint = "拾取水桶";
+        item.staticPoint = post.transform;
     }
 }

@@ -63,6 +63,14 @@ public static class Status
             s.AppendLine($"  camera at {Camera.main.transform.position} following {(SingletonMono<CameraManager>.GetInstance()?.followTarget?.name ?? "nothing")}");
         foreach (var line in Drawing.DrawingManager.LinesThisFrame)
             s.AppendLine($"  line drawn {line.a} to {line.b} colour {line.color} width {line.width}");
+        foreach (var slot in Object.FindObjectsOfType<PCDItemSlot>(false))
+            s.AppendLine($"  slot {slot.name} holds {(slot.holdItem is Object item && item ? item.name : "nothing")}");
+        foreach (var pullable in Object.FindObjectsOfType<PullableObject>(false))
+            s.AppendLine($"  {pullable.name} {(pullable.pulledOut ? "pulled out" : pullable.puller ? "pulled by " + pullable.puller.name : "not pulled")}");
+        foreach (var stone in Object.FindObjectsOfType<PickableObject>(false).Where(p => p.name.StartsWith("Stone") && !p.attachedPlace))
+            s.AppendLine($"  shot {stone.name} at {stone.transform.position} velocity {stone.GetComponent<Rigidbody>().velocity}");
+        foreach (var tethered in Object.FindObjectsOfType<StaticPickableObject>(false))
+            s.AppendLine($"  {tethered.name} {Vector3.Distance(tethered.transform.position, tethered.staticPoint.position):F2} from its post, held by {(tethered.picker ? tethered.picker.name : "nobody")}");
         if (GameEvents.raised.Count > 0)
             s.AppendLine("  events raised: " + string.Join(", ", GameEvents.raised));
         return s.ToString();
