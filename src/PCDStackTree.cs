@@ -148,9 +148,9 @@ public class PCDStackTree : MonoBehaviour
         public void Update()
         {
             durationCount += Time.deltaTime;
-            // process is capped at 1, so the piece stops exactly on its target.
+            // process is capped at 1, so the piece stops on its target where the curve ends at 1.
             process = Mathf.Min(1, durationCount / duration);
-            transform.position = Vector3.Lerp(prevPos, targetPos, process);
+            transform.position = Vector3.Lerp(prevPos, targetPos, curve.Evaluate(process));
         }
     }
 

@@ -31,6 +31,7 @@ public static class FarmScene
         BuildMushroom();
         BuildSocket();
         BuildTether();
+        BuildTree(player);
     }
 
     static T AddTrigger<T>(GameObject g, Vector3 size) where T : Component
@@ -221,5 +222,30 @@ public static class FarmScene
         var item = AddTrigger<StaticPickableObject>(At("TetheredBucket", new Vector3(0, 0, 12)), Vector3.one);
         item.interactHint = "拾取水桶";
         item.staticPoint = post.transform;
+    }
+
+    static void BuildTree(GameObject player)
+    {
+        var truck = EngineHost.MakePrefab("Truck");
+        truck.AddComponent<BoxCollider>().size = new Vector3(1, 1.5f, 1);
+        var crown = EngineHost.MakePrefab("Crown");
+        var log = EngineHost.MakePrefab("Log");
+        log.AddComponent<Rigidbody>();
+        log.AddComponent<Tree_Truck>();
+        AddTrigger<PickableObject>(log, new Vector3(1, 0.5f, 1)).interactHint = "拾取木头";
+        var receiver = EngineHost.MakePrefab("DamageReceiver");
+        AddTrigger<TreeDamageRevevier>(receiver, new Vector3(2, 3, 2)).pickableTruckPrefab = log;
+
+        var tree = At("StackTree", new Vector3(-8, 0, 10)).AddComponent<PCDStackTree>();
+        tree.truckPrefab = truck;
+        tree.CrownPrefab = crown;
+        tree.damageRecevierPrefab = receiver;
+        tree.dropCurve = new AnimationCurve(new Keyframe(0, 0), new Keyframe(1, 1, 2, 0));
+
+        var axe = AddTrigger<PickableObject>(At("Axe", new Vector3(-3, 0, 10)), Vector3.one);
+        axe.interactHint = "拾取斧头";
+        var blade = axe.gameObject.AddComponent<DamageArea>();
+        blade.damageTag = "Axe";
+        blade.attacker = player.transform;
     }
 }

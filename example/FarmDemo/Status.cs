@@ -71,6 +71,14 @@ public static class Status
             s.AppendLine($"  shot {stone.name} at {stone.transform.position} velocity {stone.GetComponent<Rigidbody>().velocity}");
         foreach (var tethered in Object.FindObjectsOfType<StaticPickableObject>(false))
             s.AppendLine($"  {tethered.name} {Vector3.Distance(tethered.transform.position, tethered.staticPoint.position):F2} from its post, held by {(tethered.picker ? tethered.picker.name : "nobody")}");
+        foreach (var tree in Object.FindObjectsOfType<PCDStackTree>(false))
+        {
+            var pieces = tree.GetComponentsInChildren<Transform>().Where(t => t.parent == tree.transform && t.name.StartsWith("Truck_"));
+            s.AppendLine($"  {tree.name} pieces: {string.Join(", ", pieces.Select(t => $"{t.name} y {t.position.y:F2}"))}"
+                + $"  receiver {(Object.FindObjectOfType<TreeDamageRevevier>() ? "on " + Object.FindObjectOfType<TreeDamageRevevier>().transform.parent.name : "gone")}");
+        }
+        foreach (var log in Object.FindObjectsOfType<Tree_Truck>(false))
+            s.AppendLine($"  {log.name} at {log.transform.position} velocity {log.rb.velocity}");
         if (GameEvents.raised.Count > 0)
             s.AppendLine("  events raised: " + string.Join(", ", GameEvents.raised));
         return s.ToString();
