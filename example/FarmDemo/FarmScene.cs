@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using Bros.Container;
+using DG.Tweening;
 using InteractSystem;
+using PCD.QuestSystem;
 using TMPro;
 using UnityEngine;
 using UnityStub;
@@ -31,7 +34,8 @@ public static class FarmScene
         BuildMushroom();
         BuildSocket();
         BuildTether();
-        BuildTree(player);
+        var coinEffect = BuildQuests();
+        BuildTree(player, coinEffect);
     }
 
     static T AddTrigger<T>(GameObject g, Vector3 size) where T : Component
@@ -224,10 +228,13 @@ public static class FarmScene
         item.staticPoint = post.transform;
     }
 
-    static void BuildTree(GameObject player)
+    static void BuildTree(GameObject player, GameObject coinEffect)
     {
         var truck = EngineHost.MakePrefab("Truck");
         truck.AddComponent<BoxCollider>().size = new Vector3(1, 1.5f, 1);
+        var coin = truck.AddComponent<GetCoinOnDestroy>();
+        coin.money = 3;
+        coin.getCoinPrefab = coinEffect;
         var crown = EngineHost.MakePrefab("Crown");
         var log = EngineHost.MakePrefab("Log");
         log.AddComponent<Rigidbody>();
@@ -247,5 +254,50 @@ public static class FarmScene
         var blade = axe.gameObject.AddComponent<DamageArea>();
         blade.damageTag = "Axe";
         blade.attacker = player.transform;
+    }
+
+    /// <summary>The quest loop and the vegetables lying about; returns the coin effect prefab.</summary>
+    static GameObject BuildQuests()
+    {
+        new GameObject("QuestSystem").AddComponent<QuestSystem>();
+        new GameObject("QuestPanel").AddComponent<QuestGFXManager>();
+
+        var gfx = EngineHost.MakePrefab("QuestGFX");
+        gfx.AddComponent<QuestGFX>();
+        Child(gfx, "QuestText").AddComponent<TextMeshProUGUI>();
+
+        var mat = At("BlueMat", new Vector3(12, 0, -10));
+        mat.AddComponent<BoxCollider>().size = new Vector3(3, 2, 3);
+
+        var generator = new GameObject("QuestGenerator").AddComponent<QuestGenerator>();
+        generator.questArea = mat.GetComponent<BoxCollider>();
+        generator.questGFXPrefab = gfx;
+        generator.itemPriceConfig = new List<Pair<VegetableType, int>>();
+        int[] prices = { 5, 6, 8, 20, 24, 30, 4, 6 };
+        for (int i = 0; i < prices.Length; i++)
+            generator.itemPriceConfig.Add(new Pair<VegetableType, int> { first = (VegetableType)i, second = prices[i] });
+        generator.questConfigs = new List<QuestConfig>
+        {
+            new() { activelevel = 1, maxNormalTypes = 1, normalReqs = 2, basePrice = 10 },
+            new() { activelevel = 2, maxNormalTypes = 2, normalReqs = 3, basePrice = 15 },
+        };
+
+        // Vegetables lie in a row at x = 12, two units apart.
+        var kinds = new[] { VegetableType.Carrot, VegetableType.Carrot, VegetableType.Carrot, VegetableType.Tomato, VegetableType.Tomato, VegetableType.Pumpkin };
+        for (int i = 0; i < kinds.Length; i++)
+        {
+            var vegetable = At(kinds[i].ToString(), new Vector3(12, 0, -4 + 2 * i));
+            vegetable.AddComponent<Vegetable>().vegetableName = kinds[i].ToString();
+            vegetable.AddComponent<VegetableTag>().vegetableType = kinds[i];
+            AddTrigger<PickableObject>(vegetable, new Vector3(0.5f, 0.5f, 0.5f)).interactHint = "拾取" + kinds[i];
+        }
+
+        var coinEffect = EngineHost.MakePrefab("GetCoinEffect");
+        var effect = coinEffect.AddComponent<GetMoneyEffect>();
+        effect.coinIcon = Child(coinEffect, "CoinIcon", effect.iconOriOffset).transform;
+        effect.movementDis = 1;
+        effect.movementTime = 0.5f;
+        effect.movementEase = Ease.OutQuad;
+        return coinEffect;
     }
 }

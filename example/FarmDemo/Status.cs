@@ -79,6 +79,13 @@ public static class Status
         }
         foreach (var log in Object.FindObjectsOfType<Tree_Truck>(false))
             s.AppendLine($"  {log.name} at {log.transform.position} velocity {log.rb.velocity}");
+        var generator = SingletonMono<QuestGenerator>.GetInstance();
+        if (generator)
+            s.AppendLine($"  quest level {generator.curLevel}, {SingletonMono<PCD.QuestSystem.QuestSystem>.GetInstance().questList.Count} active");
+        foreach (var vegetable in Object.FindObjectsOfType<Vegetable>(false))
+            s.AppendLine($"  {vegetable.name} at {vegetable.transform.position}");
+        foreach (var effect in Object.FindObjectsOfType<GetMoneyEffect>(true))
+            s.AppendLine($"  {effect.name} {(effect.gameObject.activeSelf ? "shown" : "hidden")}, coin icon at local y {effect.coinIcon.localPosition.y:F2}");
         if (GameEvents.raised.Count > 0)
             s.AppendLine("  events raised: " + string.Join(", ", GameEvents.raised));
         return s.ToString();

@@ -1,0 +1,11 @@
+public enum VegetableType
+{
+    Carrot,
+    Tomato,
+    Pumpkin,
+    GiantCarrot,
+    GiantTomato,
+    GiantPumpkin,
+    Mushroom,
+    RedMushroom,
+}
