@@ -36,6 +36,7 @@ public static class FarmScene
         BuildTether();
         var coinEffect = BuildQuests();
         BuildTree(player, coinEffect);
+        BuildRace(player);
     }
 
     static T AddTrigger<T>(GameObject g, Vector3 size) where T : Component
@@ -299,5 +300,27 @@ public static class FarmScene
         effect.movementTime = 0.5f;
         effect.movementEase = Ease.OutQuad;
         return coinEffect;
+    }
+
+    /// <summary>Three gates in a row along x at z = -14; the scene's event listeners join them to the race clock.</summary>
+    static void BuildRace(GameObject player)
+    {
+        var checkPointM = At("CheckPoints", new Vector3(0, 0, -14)).AddComponent<CheckPointManager>();
+        checkPointM.targets.Add(player);
+        for (int i = 0; i < 3; i++)
+        {
+            var gate = Child(checkPointM.gameObject, "CheckPoint_" + i, new Vector3(-4 + 4 * i, 0, 0));
+            gate.AddComponent<BoxCollider>().size = new Vector3(1, 3, 4);
+            gate.AddComponent<CheckPoint>();
+        }
+
+        var raceM = new GameObject("RaceManager").AddComponent<RaceManager>();
+        checkPointM.onFirstCheckPointFinish.AddListener(raceM.StartRace);
+        checkPointM.onAllCheckPointFinish.AddListener(raceM.FinishRace);
+        checkPointM.onAllCheckPointFinish.AddListener(checkPointM.ResetCheckPoint);
+
+        var raceUI = new GameObject("RaceTimeText");
+        raceUI.AddComponent<TextMeshProUGUI>();
+        raceUI.AddComponent<RaceTimeCountUI>().raceM = raceM;
     }
 }

@@ -86,6 +86,12 @@ public static class Status
             s.AppendLine($"  {vegetable.name} at {vegetable.transform.position}");
         foreach (var effect in Object.FindObjectsOfType<GetMoneyEffect>(true))
             s.AppendLine($"  {effect.name} {(effect.gameObject.activeSelf ? "shown" : "hidden")}, coin icon at local y {effect.coinIcon.localPosition.y:F2}");
+        var checkPointM = Object.FindObjectOfType<CheckPointManager>();
+        if (checkPointM)
+            s.AppendLine($"  checkpoint showing: {string.Join(", ", checkPointM.checkPointList.Where(c => c.gameObject.activeSelf).Select(c => c.name))}");
+        var raceM = Object.FindObjectOfType<RaceManager>();
+        if (raceM)
+            s.AppendLine($"  laps: {string.Join(", ", raceM.historyRacingTimeCounts.Select(t => t.ToString("F2") + " s"))}");
         if (GameEvents.raised.Count > 0)
             s.AppendLine("  events raised: " + string.Join(", ", GameEvents.raised));
         return s.ToString();
