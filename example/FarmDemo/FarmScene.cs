@@ -1,10 +1,13 @@
 using System.Collections.Generic;
+using System.Linq;
 using Bros.Container;
 using DG.Tweening;
 using InteractSystem;
 using PCD.QuestSystem;
 using TMPro;
 using UnityEngine;
+using UnityEngine.InputSystem.OnScreen;
+using UnityEngine.UI;
 using UnityStub;
 
 /// <summary>
@@ -37,6 +40,7 @@ public static class FarmScene
         var coinEffect = BuildQuests();
         BuildTree(player, coinEffect);
         BuildRace(player);
+        BuildSmallParts(player);
     }
 
     static T AddTrigger<T>(GameObject g, Vector3 size) where T : Component
@@ -322,5 +326,46 @@ public static class FarmScene
         var raceUI = new GameObject("RaceTimeText");
         raceUI.AddComponent<TextMeshProUGUI>();
         raceUI.AddComponent<RaceTimeCountUI>().raceM = raceM;
+    }
+
+    /// <summary>The Esc menu, scene reload, save state, the lamp, a sign, a marker, face materials, an on-screen button.</summary>
+    static void BuildSmallParts(GameObject player)
+    {
+        var menu = new GameObject("EscMenu").AddComponent<EsePanel_P1Demo1Farm>();
+        menu.escPanel = Child(menu.gameObject, "EscPanel");
+        Child(menu.escPanel, "ResumeButton").AddComponent<Button>().onClick.AddListener(menu.SwitchPanelActive);
+        Child(menu.escPanel, "QuitButton").AddComponent<Button>().onClick.AddListener(menu.QuitGame);
+        menu.escPanel.SetActive(false);
+
+        new GameObject("ReloadScene").AddComponent<ReloadSceneOnKeyPress>();
+        new GameObject("SaveLoadManager").AddComponent<SaveLoadManager>();
+        var saveM = new GameObject("SaveForDestoryManager");
+        saveM.AddComponent<ES3AutoSaveMgr>();
+        saveM.AddComponent<SaveForDestoryManager>();
+        // The first two carrots are saved: one sold before a save is gone when that save loads.
+        foreach (var carrot in Object.FindObjectsOfType<Vegetable>(true).Where(v => v.vegetableName == "Carrot").Take(2))
+            carrot.gameObject.AddComponent<SaveForDestory>();
+
+        var lamp = At("Lamp", new Vector3(2, 3, 2));
+        var lampLight = lamp.AddComponent<Light>();
+        lampLight.intensity = 1.2f;
+        var shaker = lamp.AddComponent<LightShaker>();
+        shaker.light = lampLight;
+        shaker.intensityCurve = new AnimationCurve(new Keyframe(0, 0), new Keyframe(0.5f, 0.4f), new Keyframe(1, 0));
+
+        var sign = At("FarmSign", new Vector3(3, 0, 3)).AddComponent<MeshUI>();
+        sign.isBillboard = true;
+        sign.showOnStart = true;
+        sign.meshUI = Child(sign.gameObject, "SignMesh", Vector3.up * 2);
+
+        var marker = new GameObject("PlayerMarker").AddComponent<PCDFollow>();
+        marker.followTarget = player.transform;
+        marker.followOffset = Vector3.up * 2.5f;
+
+        var faces = new GameObject("FaceTextureManager").AddComponent<PCDFaceTextureManager>();
+        faces.faceMats = new[] { new Material { name = "Face_Smile" }, new Material { name = "Face_Blink" } };
+
+        new GameObject("InteractButton").AddComponent<PCDOnScreenButton>().controlPath = "<Keyboard>/e";
+        new GameObject("Car").AddComponent<PCDCar>();
     }
 }

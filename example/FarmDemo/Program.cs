@@ -9,6 +9,7 @@ using UnityStub;
 ///   press KEY...           keys down for one frame (KeyCode names: E, W, LeftShift, Escape, Alpha1...)
 ///   hold KEY... SECONDS    keys held together while frames run, e.g. "hold E S 1"
 ///   wait SECONDS           frames of 0.02 s with no key down
+///   click BUTTON           clicks a shown UI button, e.g. "click QuitButton" in the Esc menu
 /// </summary>
 public static class Program
 {
@@ -35,7 +36,8 @@ public static class Program
             Console.WriteLine("> " + line);
             Console.Write(Status.Read());
         }
-        if (EngineHost.HasQuit) Console.WriteLine("The game has quit.");
+        if (EngineHost.HasQuit)
+            Console.WriteLine("The game has quit; save loaded: " + SaveLoadManager.IsSaveLoaded());
     }
 
     static void Run(string[] words)
@@ -51,8 +53,14 @@ public static class Program
             case "wait":
                 EngineHost.Wait(Seconds(words.Last()));
                 break;
+            case "click":
+                var button = UnityEngine.Object.FindObjectsOfType<UnityEngine.UI.Button>(false).FirstOrDefault(b => b.name == words.Last())
+                    ?? throw new ArgumentException("no button " + words.Last() + " is shown");
+                button.onClick.Invoke();
+                EngineHost.Step();
+                break;
             default:
-                throw new ArgumentException("commands: press KEY..., hold KEY... SECONDS, wait SECONDS");
+                throw new ArgumentException("commands: press KEY..., hold KEY... SECONDS, wait SECONDS, click BUTTON");
         }
     }
 

@@ -92,6 +92,18 @@ public static class Status
         var raceM = Object.FindObjectOfType<RaceManager>();
         if (raceM)
             s.AppendLine($"  laps: {string.Join(", ", raceM.historyRacingTimeCounts.Select(t => t.ToString("F2") + " s"))}");
+        var menu = Object.FindObjectOfType<EsePanel_P1Demo1Farm>();
+        if (menu)
+            s.AppendLine($"  Esc menu {(menu.escPanel.activeSelf ? "shown: " + string.Join(", ", menu.escPanel.GetComponentsInChildren<UnityEngine.UI.Button>().Select(b => b.name)) : "hidden")}");
+        foreach (var shaker in Object.FindObjectsOfType<LightShaker>(false))
+            s.AppendLine($"  {shaker.name} intensity {shaker.light.intensity:F3}");
+        foreach (var sign in Object.FindObjectsOfType<MeshUI>(false))
+            s.AppendLine($"  {sign.name} {(sign.meshUI.activeSelf ? "shown, facing " + sign.meshUI.transform.forward : "hidden")}");
+        foreach (var marker in Object.FindObjectsOfType<PCDFollow>(false))
+            s.AppendLine($"  {marker.name} at {marker.transform.position}");
+        var saveLoadM = SingletonMono<SaveLoadManager>.GetInstance();
+        if (saveLoadM)
+            s.AppendLine($"  save loaded: {saveLoadM.saveLoaded}");
         if (GameEvents.raised.Count > 0)
             s.AppendLine("  events raised: " + string.Join(", ", GameEvents.raised));
         return s.ToString();
