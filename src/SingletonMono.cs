@@ -10,9 +10,10 @@ public class SingletonMono<T> : MonoBehaviour where T : MonoBehaviour
 
     public static T GetInstance()
     {
+        // A destroyed instance is found anew; FindObjectOfType gives null where the scene has none.
         if (!instance)
             instance = FindObjectOfType<T>();
-        return instance ? instance : null;
+        return instance;
     }
 
     public static T TryGetInstance()

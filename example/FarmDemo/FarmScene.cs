@@ -171,11 +171,9 @@ public static class FarmScene
         cameraM.followOffset = new Vector3(0, 6, -8);
 
         var bicycle = At("ElectricBicycle", new Vector3(6, 0, 0));
-        bicycle.AddComponent<BoxCollider>().size = new Vector3(2.5f, 2, 2.5f);
-        bicycle.GetComponent<BoxCollider>().isTrigger = true;
         bicycle.AddComponent<PCDElectricBicycleCharacter>().oneConditionRuntimeSecond = 3;
         bicycle.AddComponent<Battery>().power = 1;
-        var vehicle = bicycle.AddComponent<PCDVehicle>();
+        var vehicle = AddTrigger<PCDVehicle>(bicycle, new Vector3(2.5f, 2, 2.5f));
         vehicle.interactHint = "上车";
         vehicle.rootPoint = Child(bicycle, "RootPoint", new Vector3(0, 0.8f, -0.2f)).transform;
         vehicle.lHandPoint = Child(bicycle, "LHandPoint", new Vector3(-0.3f, 1.2f, 0.6f)).transform;

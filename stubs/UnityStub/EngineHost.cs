@@ -145,12 +145,11 @@ namespace UnityStub
 
         // ---- physics ----
 
-        internal static IEnumerable<Collider> LiveColliders() =>
-            objects.Where(g => !g.destroyed && g.activeInHierarchy && !g.IsAsset).SelectMany(g => g.Live.OfType<Collider>()).Where(c => c.enabled);
+        internal static IEnumerable<Collider> LiveColliders() => Find<Collider>(false).Where(c => c.enabled);
 
         static void PhysicsStep()
         {
-            foreach (var rb in objects.Where(g => !g.destroyed && g.activeInHierarchy && !g.IsAsset).SelectMany(g => g.Live.OfType<Rigidbody>()).ToArray())
+            foreach (var rb in Find<Rigidbody>(false).ToArray())
             {
                 if (!rb.isKinematic)
                 {
@@ -216,15 +215,19 @@ namespace UnityStub
         internal static void Deactivate(GameObject root)
         {
             foreach (var g in root.Hierarchy(false).ToArray())
-                foreach (var b in g.Live.OfType<MonoBehaviour>().ToArray())
-                    if (b.enableSent) { b.enableSent = false; Send(b, "OnDisable"); }
+                foreach (var b in g.Live.OfType<MonoBehaviour>().ToArray()) Disable(b);
+        }
+
+        static void Disable(MonoBehaviour b)
+        {
+            if (b.enableSent) { b.enableSent = false; Send(b, "OnDisable"); }
         }
 
         internal static void EnabledChanged(Behaviour behaviour)
         {
             if (behaviour is not MonoBehaviour b || !b.awoken || !b.gameObject.activeInHierarchy) return;
             if (b.enabled && !b.enableSent) { b.enableSent = true; Send(b, "OnEnable"); }
-            else if (!b.enabled && b.enableSent) { b.enableSent = false; Send(b, "OnDisable"); }
+            else if (!b.enabled) Disable(b);
         }
 
         internal static void Destroy(Object o)
@@ -244,8 +247,7 @@ namespace UnityStub
                 {
                     if (o.destroyed) continue;
                     var targets = o is GameObject g ? g.Hierarchy().SelectMany(h => h.Live).ToArray() : new[] { o };
-                    foreach (var b in targets.OfType<MonoBehaviour>())
-                        if (b.enableSent) { b.enableSent = false; Send(b, "OnDisable"); }
+                    foreach (var b in targets.OfType<MonoBehaviour>()) Disable(b);
                     foreach (var b in targets.OfType<MonoBehaviour>())
                         if (b.awoken) Send(b, "OnDestroy");
                     if (o is GameObject go) { go.transform.SetParent(null, false); Kill(go); }
