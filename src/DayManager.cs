@@ -88,7 +88,7 @@ public class DayManager : SingletonMono<DayManager>
             string ampm = hours < 12f ? "AM" : "PM";
             // On the 12-hour clock, 0 and 12 both show as 12. For example, 13.5 h reads 01:30 PM.
             float hours_1 = hours % 12f;
-            if (hours_1 == 0f)
+            if (hours_1 < 1f)
             {
                 hours_1 = 12f;
             }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// Moves its object from W/A/S/D each frame: x to the right, y forward, at walkSpeed, or runSpeed
-/// while running. Running spends the Condition's saitity.
+/// while running. Running needs a move input and spends the Condition's saitity.
 /// </summary>
 public class PCDHumanCharacter : MonoBehaviour
 {
@@ -67,7 +67,7 @@ public class PCDHumanCharacter : MonoBehaviour
 
     protected virtual void HandleRunInput()
     {
-        moveSM.moveInput.run = InputManager.GetKey(KeyCode.LeftShift) && isCanRun;
+        moveSM.moveInput.run = InputManager.GetKey(KeyCode.LeftShift) && isCanRun && moveSM.moveInput.moveAxis != Vector3.zero;
         if (moveSM.moveInput.run && condition)
             condition.LoseSaitity(Time.deltaTime / oneConditionRuntimeSecond);
     }

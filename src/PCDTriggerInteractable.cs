@@ -4,7 +4,8 @@ namespace InteractSystem
 {
     /// <summary>
     /// Something the player interacts with while standing in its trigger. Entering sets interactor and
-    /// makes this the InteractComp's current interactable; leaving undoes both.
+    /// makes this the InteractComp's current interactable; leaving undoes both. Staying in it claims
+    /// an InteractComp again once it has none, as after leaving an overlapping trigger.
     /// </summary>
     public class PCDTriggerInteractable : MonoBehaviour
     {
@@ -29,6 +30,13 @@ namespace InteractSystem
                 return;
             interactor = comp;
             comp.interactable = this;
+        }
+
+        protected virtual void OnTriggerStay(Collider other)
+        {
+            InteractComp comp = other.GetComponent<InteractComp>();
+            if (comp && !comp.interactable)
+                OnTriggerEnter(other);
         }
 
         protected virtual void OnTriggerExit(Collider other)

@@ -5,7 +5,8 @@ namespace PCD.QuestSystem
 {
     /// <summary>
     /// Refreshes every registered quest each frame and hands its progress to the quest display. A
-    /// finished quest is removed, its display dropped, then its OnQuestFinish called.
+    /// finished quest is removed, its display dropped, then its OnQuestFinish called; that ends the
+    /// frame's pass, so the vegetables it takes are gone before another quest counts them.
     /// </summary>
     public class QuestSystem : SingletonMono<QuestSystem>
     {
@@ -36,6 +37,7 @@ namespace PCD.QuestSystem
                     if (gfxM)
                         gfxM.RemoveQuestGFX(quest);
                     quest.OnQuestFinish();
+                    break;
                 }
             }
         }

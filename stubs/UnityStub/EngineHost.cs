@@ -178,6 +178,11 @@ namespace UnityStub
                 SendAll(a.gameObject, "OnTriggerExit", b);
                 SendAll(b.gameObject, "OnTriggerExit", a);
             }
+            foreach (var (a, b) in now.Where(p => before.Contains(p)).ToArray())
+            {
+                SendAll(a.gameObject, "OnTriggerStay", b);
+                SendAll(b.gameObject, "OnTriggerStay", a);
+            }
         }
 
         static void SendAll(GameObject g, string message, object arg)

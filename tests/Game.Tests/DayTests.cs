@@ -20,6 +20,11 @@ public class DayTests : SceneTest
         Assert.EndsWith("PM", dayM.UpdateTime(false));
         Assert.Equal(0, dayM.dayTimeProgress);
         Assert.Equal(0.2f, dayM.nightTimeProgress, 1);
+
+        dayM.allDayProgress = 12.51f / 24; // both 12 and 0 read 12 for the whole hour
+        Assert.Equal("12:30 PM", dayM.UpdateTime(false));
+        dayM.allDayProgress = 0.51f / 24;
+        Assert.Equal("12:30 AM", dayM.UpdateTime(false));
     }
 
     [Fact]

@@ -32,6 +32,10 @@ public class PlayerTests : SceneTest, MMEventListener<MMGameEvent>
         Assert.Equal(6, player.transform.position.z, 1);
         Assert.Equal(0.8f, Saitity, 1); // one unit lasts 5 s
 
+        EngineHost.Hold(1, KeyCode.LeftShift); // running in place is not running
+        Assert.Equal(0.8f, Saitity, 1);
+        Assert.False(player.GetComponent<PCDHumanCharacter>().moveSM.moveInput.run);
+
         EngineHost.Hold(5, KeyCode.W, KeyCode.LeftShift);
         Assert.Equal(0, Saitity);
         float z = player.transform.position.z;
@@ -55,6 +59,19 @@ public class PlayerTests : SceneTest, MMEventListener<MMGameEvent>
         Assert.False(good);
         Assert.Equal(new[] { "UnlockCarrotSeeds" }, events);
         Assert.Equal(player.transform.position + player.holdOffset, player.holdingItem.transform.position);
+    }
+
+    [Fact]
+    public void InRangeAgainAfterLeavingAnOverlappingTrigger()
+    {
+        var map = Find<Map_Pickable>();
+        map.transform.position = new Vector3(0, 1, 2.8f); // its trigger overlaps the shelf's
+        EngineHost.Hold(2, KeyCode.W);
+        EngineHost.Hold(0.6f, KeyCode.S);
+        Assert.Equal(map, player.interactable); // entered last
+        EngineHost.Hold(0.2f, KeyCode.W); // out of the map's, still in the shelf's
+        Assert.Equal(Find<GoodShelf>(), player.interactable);
+        Assert.Equal("购买胡萝卜种子", Find<UI_FocusObjectNameTips>().GetComponentInChildren<TMPro.TextMeshProUGUI>().text);
     }
 
     [Fact]

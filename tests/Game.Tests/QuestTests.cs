@@ -105,6 +105,19 @@ public class QuestTests : SceneTest
     }
 
     [Fact]
+    public void OneDeliveryPaysOnlyOneOfTwoQuestsAskingForIt()
+    {
+        EngineHost.Wait(generator.timeToNewQuest + 0.1f);
+        var quests = questSystem.questList.ToList();
+        Assert.Equal(2, quests.Count); // both ask for two carrots
+        foreach (var carrot in Lying("Carrot").Take(2)) carrot.transform.position = generator.questArea.transform.position;
+        EngineHost.Step(2);
+        Assert.Equal(20 + Price(quests[0]), moneyM.money);
+        Assert.Equal(new[] { quests[1] }, questSystem.questList);
+        Assert.Contains("[ ] 胡萝卜 (0/2)", Text(quests[1]));
+    }
+
+    [Fact]
     public void LevelUpClearsTheQuestsAndTheirDisplays()
     {
         EngineHost.Wait(generator.timeToNewQuest + 0.1f);

@@ -30,9 +30,11 @@ public class SlotTests : SceneTest
         EngineHost.Step(); // E released
         Assert.False(slingshot.puller);
         Assert.NotEqual(stone, (PickableObject)slingshot.slot.holdItem);
-        Assert.Equal(Vector3.zero, stone.GetComponent<Rigidbody>().velocity);
-        EngineHost.Wait(slingshot.pullInfo.archoringTransition + 0.1f);
-        Assert.Equal(slingshot.shootDir.normalized * slingshot.shootStrength, stone.GetComponent<Rigidbody>().velocity);
+        var body = stone.GetComponent<Rigidbody>();
+        Assert.Equal(Vector3.zero, body.velocity);
+        // The shot waits archoringTransition of real time: frames run until it comes, 5 s at most.
+        for (int i = 0; i < 250 && body.velocity == Vector3.zero; i++) EngineHost.Step();
+        Assert.Equal(slingshot.shootDir.normalized * slingshot.shootStrength, body.velocity);
     }
 
     [Fact]
