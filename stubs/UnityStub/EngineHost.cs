@@ -168,20 +168,17 @@ namespace UnityStub
             var live = new HashSet<Collider>(cols);
             var before = touching;
             touching = now;
-            foreach (var (a, b) in now.Where(p => !before.Contains(p)).ToArray())
+            SendBoth(now.Where(p => !before.Contains(p)), "OnTriggerEnter");
+            SendBoth(before.Where(p => !now.Contains(p) && live.Contains(p.Item1) && live.Contains(p.Item2)), "OnTriggerExit");
+            SendBoth(now.Where(p => before.Contains(p)), "OnTriggerStay");
+        }
+
+        static void SendBoth(IEnumerable<(Collider, Collider)> pairs, string message)
+        {
+            foreach (var (a, b) in pairs.ToArray())
             {
-                SendAll(a.gameObject, "OnTriggerEnter", b);
-                SendAll(b.gameObject, "OnTriggerEnter", a);
-            }
-            foreach (var (a, b) in before.Where(p => !now.Contains(p) && live.Contains(p.Item1) && live.Contains(p.Item2)).ToArray())
-            {
-                SendAll(a.gameObject, "OnTriggerExit", b);
-                SendAll(b.gameObject, "OnTriggerExit", a);
-            }
-            foreach (var (a, b) in now.Where(p => before.Contains(p)).ToArray())
-            {
-                SendAll(a.gameObject, "OnTriggerStay", b);
-                SendAll(b.gameObject, "OnTriggerStay", a);
+                SendAll(a.gameObject, message, b);
+                SendAll(b.gameObject, message, a);
             }
         }
 
