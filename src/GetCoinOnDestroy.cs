@@ -7,10 +7,12 @@ public class GetCoinOnDestroy : MonoBehaviour
 
     /// <summary>
     /// Runs on every disable, not only on destruction, and spawns the coin effect and pays out each
-    /// time.
+    /// time, but not while the scene unloads or the application quits.
     /// </summary>
     private void OnDisable()
     {
+        if (!gameObject.scene.isLoaded)
+            return;
         GameObject getMoneyObj = GameObject.Instantiate(getCoinPrefab, transform.position, Quaternion.LookRotation(Vector3.forward, Vector3.up));
 
         SingletonMono<MoneyManager>.GetInstance()?.GetMoney(money);

@@ -28,7 +28,7 @@ public class PCDElectricBicycleCharacter : PCDBicycleCharacter
         }
 
         // Run switches off when it is no longer allowed or there is no move input.
-        if (!isCanRun || moveSM.moveInput.moveAxis == Vector3.zero)
+        if (!isCanRun || moveSM.moveInput.moveAxis == Vector2.zero)
             moveSM.moveInput.run = false;
     }
 

@@ -10,7 +10,7 @@ public class PCDHumanCharacter : MonoBehaviour
     [Serializable]
     public class MoveInput
     {
-        public Vector3 moveAxis;
+        public Vector2 moveAxis;
         public bool run;
     }
 
@@ -67,7 +67,7 @@ public class PCDHumanCharacter : MonoBehaviour
 
     protected virtual void HandleRunInput()
     {
-        moveSM.moveInput.run = InputManager.GetKey(KeyCode.LeftShift) && isCanRun && moveSM.moveInput.moveAxis != Vector3.zero;
+        moveSM.moveInput.run = InputManager.GetKey(KeyCode.LeftShift) && isCanRun && moveSM.moveInput.moveAxis != Vector2.zero;
         if (moveSM.moveInput.run && condition)
             condition.LoseSaitity(Time.deltaTime / oneConditionRuntimeSecond);
     }
@@ -83,7 +83,7 @@ public class PCDHumanCharacter : MonoBehaviour
     {
         right = forward = 0;
         inputAxis = Vector2.zero;
-        moveSM.moveInput.moveAxis = Vector3.zero;
+        moveSM.moveInput.moveAxis = Vector2.zero;
         moveSM.moveInput.run = false;
         if (rb)
             rb.velocity = Vector3.zero;

@@ -141,7 +141,7 @@ public class QuestGenerator : SingletonMono<QuestGenerator>
         // of 2 keeps two.
         while (leftTypes.Count > typeAmount)
         {
-            int rand = Mathf.FloorToInt(Random.Range(0f, leftTypes.Count));
+            int rand = Random.Range(0, leftTypes.Count);
             leftTypes.RemoveAt(rand);
         }
 
@@ -149,7 +149,7 @@ public class QuestGenerator : SingletonMono<QuestGenerator>
         // 3 reqs could give Carrot x2 and Tomato x1. Requirements need at least one kept type.
         for (int i = 0; i < config.normalReqs; i++)
         {
-            int rand = Mathf.FloorToInt(Random.Range(0f, leftTypes.Count));
+            int rand = Random.Range(0, leftTypes.Count);
             VegetableType type = leftTypes[rand];
             bool found = false;
             foreach(QuestItem item in questItems)
@@ -171,13 +171,13 @@ public class QuestGenerator : SingletonMono<QuestGenerator>
         typeAmount = Mathf.Min(typeAmount, leftTypes.Count);
         while (leftTypes.Count > typeAmount)
         {
-            int rand = Mathf.FloorToInt(Random.Range(0f, leftTypes.Count));
+            int rand = Random.Range(0, leftTypes.Count);
             leftTypes.RemoveAt(rand);
         }
 
         for (int i = 0; i < config.giantReqs; i++)
         {
-            int rand = Mathf.FloorToInt(Random.Range(0f, leftTypes.Count));
+            int rand = Random.Range(0, leftTypes.Count);
             VegetableType type = leftTypes[rand];
             bool found = false;
             foreach (QuestItem item in questItems)

@@ -56,7 +56,7 @@ public class StaticPickableObject : PickableObject
                 float dragForce = (disToStaticPoint - dragTriggerDis) * dragStrength;
                 var r = GetComponent<Rigidbody>();
                 Debug.Log(r);
-                if(r is null) { return; }
+                if(!r) { return; }
                 r.AddForce((staticPoint.position - transform.position).ClearY().normalized * dragForce * Mathf.Min(Time.deltaTime, 0.0125f), ForceMode.Acceleration);
             }
         }

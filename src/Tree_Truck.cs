@@ -13,6 +13,6 @@ public class Tree_Truck : MonoBehaviour
 
     public void SetCollActive(bool active)
     {
-        rb.isKinematic = false;
+        rb.isKinematic = !active;
     }
 }

@@ -100,12 +100,14 @@ namespace UnityEngine.SceneManagement
     {
         public int buildIndex { get; internal set; }
         public string name { get; internal set; }
+        /// <summary>False while the host unloads the scene's objects.</summary>
+        public bool isLoaded { get; internal set; }
     }
 
     /// <summary>Scenes come from the host's build list; a load takes place at the end of the frame.</summary>
     public static class SceneManager
     {
         public static void LoadScene(int sceneBuildIndex) => EngineHost.RequestLoad(sceneBuildIndex);
-        public static Scene GetActiveScene() => new Scene { buildIndex = EngineHost.ActiveScene, name = EngineHost.SceneName(EngineHost.ActiveScene) };
+        public static Scene GetActiveScene() => new Scene { buildIndex = EngineHost.ActiveScene, name = EngineHost.SceneName(EngineHost.ActiveScene), isLoaded = EngineHost.ActiveScene >= 0 };
     }
 }

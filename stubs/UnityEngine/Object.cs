@@ -54,6 +54,8 @@ namespace UnityEngine
 
         internal void Attach(Component c) { c.gameObject = this; components.Add(c); }
 
+        /// <summary>The host holds one scene at a time.</summary>
+        public UnityEngine.SceneManagement.Scene scene => UnityEngine.SceneManagement.SceneManager.GetActiveScene();
         public bool activeSelf => isActiveSelf;
         public bool activeInHierarchy => isActiveSelf && (transform.parent is null || transform.parent.gameObject.activeInHierarchy);
         /// <summary>An asset (prefab) is an object whose root the host made as a prefab: it never wakes.</summary>

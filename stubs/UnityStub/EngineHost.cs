@@ -56,6 +56,7 @@ namespace UnityStub
         /// <summary>Unloads the scene's objects, builds the scene, then wakes it in creation order.</summary>
         public static void LoadScene(int index)
         {
+            ActiveScene = -1;
             for (int pass = 0; pass < 4 && objects.Any(g => !g.destroyed && !g.IsAsset); pass++)
             {
                 foreach (var g in objects.Where(g => !g.destroyed && !g.IsAsset && g.transform.parent is null).ToArray()) Destroy(g);

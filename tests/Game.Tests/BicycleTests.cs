@@ -44,7 +44,7 @@ public class BicycleTests : SceneTest
         EngineHost.Step();
         Assert.True(player.gameObject.activeSelf);
         Assert.Equal(bicycle.transform.position + Vector3.right * 2, player.transform.position);
-        Assert.Equal(Vector3.zero, player.GetComponent<PCDHumanCharacter>().moveSM.moveInput.moveAxis);
+        Assert.Equal(Vector2.zero, player.GetComponent<PCDHumanCharacter>().moveSM.moveInput.moveAxis);
         Assert.False(clone);
         Assert.False(character.enabled);
         Assert.Null(bicycle.rider);
@@ -89,7 +89,7 @@ public class BicycleTests : SceneTest
         EngineHost.Hold(1, KeyCode.W);
         EngineHost.KeyDown(KeyCode.S);
         EngineHost.Step(2);
-        Assert.True(new Vector3(0, -1, 0) == character.moveSM.moveInput.moveAxis);
+        Assert.True(new Vector2(0, -1) == character.moveSM.moveInput.moveAxis);
 
         // Under backOffTriggerAngle the steering turns a fraction of the way each frame.
         EngineHost.KeyUp(KeyCode.S);

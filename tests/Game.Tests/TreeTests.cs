@@ -54,6 +54,22 @@ public class TreeTests : SceneTest
         Assert.Equal(4, Object.FindObjectsOfType<Tree_Truck>(false).Length);
     }
 
+    class CoinCounter : MonoBehaviour { public static int made; void Awake() => made++; }
+
+    [Fact]
+    public void ACutPiecePaysWithACoinButAReloadPaysNothing()
+    {
+        Find<GetCoinOnDestroy>().getCoinPrefab.AddComponent<CoinCounter>();
+        CoinCounter.made = 0;
+        Swing("Axe");
+        Assert.Equal(23, Find<MoneyManager>().money);
+        Assert.Equal(1, CoinCounter.made);
+
+        // The three pieces left are disabled as the scene unloads: no coins for them.
+        EngineHost.Press(KeyCode.R);
+        Assert.Equal(1, CoinCounter.made);
+    }
+
     [Fact]
     public void AnotherTagCutsNothing()
     {
