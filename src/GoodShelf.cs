@@ -14,7 +14,7 @@ public class GoodShelf : PCDTriggerInteractable
     private void Awake()
     {
         good = GetComponentInChildren<Perchasable>();
-        if (!!good)
+        if (good)
         {
             good.transform.position = transform.position + Vector3.up;
         }
@@ -22,12 +22,12 @@ public class GoodShelf : PCDTriggerInteractable
 
     public override bool CheckInteractCond(InteractComp interactor)
     {
-        if (!!good)
+        if (good)
             SingletonMono<UI_FocusObjectNameTips>.GetInstance().content = this.interactHint;
 
         // Requires an interactor holding nothing, a good with a pickable prefab, and a
         // MoneyManager; the price check follows.
-        if (!interactor || !!interactor.holdingItem || !good || !good.pickablePrefab || !SingletonMono<MoneyManager>.GetInstance())
+        if (!interactor || interactor.holdingItem || !good || !good.pickablePrefab || !SingletonMono<MoneyManager>.GetInstance())
             return false;
 
         return SingletonMono<MoneyManager>.GetInstance().money >= good.price;

@@ -20,10 +20,10 @@ public class PCDSocket : PCDItemSlot
             return false;
 
         // If this object has no Socket or the item has no Plug, the item is rejected.
-        if (!socket || !((MonoBehaviour)(object)item).GetComponent<Plug>())
+        if (!socket || !((MonoBehaviour)item).GetComponent<Plug>())
             return false;
 
-        if (((MonoBehaviour)(object)item).GetComponent<Plug>().plugType != socket.acceptPlugType)
+        if (((MonoBehaviour)item).GetComponent<Plug>().plugType != socket.acceptPlugType)
             return false;
 
         return true;

@@ -42,7 +42,7 @@ public class PCDVehicle : PCDTriggerInteractable, IPCDActionHandler
                     "FirstInteract",
                     "GetKeyDown",
                     "下车",
-                    new System.Action(KickOutRider)
+                    KickOutRider
                 );
         }
     }

@@ -16,7 +16,7 @@ public class SaveForDestoryManager : SingletonMono<SaveForDestoryManager>
         ES3AutoSaveMgr mgr = SingletonMono<ES3AutoSaveMgr>.TryGetInstance();
 
         // When loading from a save, objects whose saved alive is false are destroyed.
-        if(!!mgr && mgr.loadedFromSave)
+        if(mgr && mgr.loadedFromSave)
         {
             foreach (SaveForDestory saveObject in objs)
             {
@@ -30,7 +30,7 @@ public class SaveForDestoryManager : SingletonMono<SaveForDestoryManager>
         // All objects then get marked alive, so that the next save keeps the ones still present.
         foreach (SaveForDestory obj in objs)
         {
-            if(!!obj)
+            if(obj)
                 obj.alive = true;
         }
     }
