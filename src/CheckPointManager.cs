@@ -38,7 +38,6 @@ public class CheckPointManager : MonoBehaviour
             return;
         }
         checkPointList[curFinishCheckPointIndex + 1].gameObject.SetActive(true);
-        checkPointList[curFinishCheckPointIndex + 1].gameObject.SetActive(true);
     }
 
     public void HideAllCheckPoint()

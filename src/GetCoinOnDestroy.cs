@@ -13,7 +13,7 @@ public class GetCoinOnDestroy : MonoBehaviour
     {
         if (!gameObject.scene.isLoaded)
             return;
-        GameObject getMoneyObj = GameObject.Instantiate(getCoinPrefab, transform.position, Quaternion.LookRotation(Vector3.forward, Vector3.up));
+        Instantiate(getCoinPrefab, transform.position, Quaternion.LookRotation(Vector3.forward, Vector3.up));
 
         SingletonMono<MoneyManager>.GetInstance()?.GetMoney(money);
     }

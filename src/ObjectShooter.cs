@@ -1,8 +1,4 @@
-using System;
-using System.Runtime.CompilerServices;
-using DG.Tweening;
 using UnityEngine;
-using Random = UnityEngine.Random;
 
 public static class ObjectShooter
 {

@@ -29,9 +29,7 @@ public class PCDBicycleCharacter : PCDHumanCharacter
         var result = Vector3.Slerp(ifBackOff ? -cur : cur, target, inputAxisLerpSpeed * Time.deltaTime);
 
         // Only x and z are steered; y is kept.
-        var finalResult = new Vector3(result.x, curInputForward.y, result.z);
-
-        curInputForward = finalResult;
+        curInputForward = new Vector3(result.x, curInputForward.y, result.z);
         moveSM.moveInput.moveAxis = new Vector2(curInputForward.x, curInputForward.z);
 
 

@@ -111,7 +111,7 @@ public class PCDStackTree : MonoBehaviour
 
         // truckNum must be at least 1. The crown, half its height above the top piece, is parented
         // to that piece and drops with it.
-        var cr = Instantiate(CrownPrefab, truckList.Last().transform.position + (Vector3.up * crownHeight / 2), Quaternion.identity,truckList.Last().transform).transform;
+        Instantiate(CrownPrefab, truckList.Last().transform.position + (Vector3.up * crownHeight / 2), Quaternion.identity,truckList.Last().transform);
 
         // The damage receiver starts on the bottom piece.
         Instantiate(damageRecevierPrefab, GetBottomTruck().position, Quaternion.identity, GetBottomTruck());
