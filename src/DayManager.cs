@@ -87,12 +87,12 @@ public class DayManager : SingletonMono<DayManager>
         {
             string ampm = hours < 12f ? "AM" : "PM";
             // On the 12-hour clock, 0 and 12 both show as 12. For example, 13.5 h reads 01:30 PM.
-            float hours_1 = hours % 12f;
-            if (hours_1 < 1f)
+            float hours12 = hours % 12f;
+            if (hours12 < 1f)
             {
-                hours_1 = 12f;
+                hours12 = 12f;
             }
-            timeStr = string.Format("{0}:{1} {2}", Mathf.FloorToInt(hours_1).ToString("00"), Mathf.FloorToInt(minutes).ToString("00"), ampm);
+            timeStr = string.Format("{0}:{1} {2}", Mathf.FloorToInt(hours12).ToString("00"), Mathf.FloorToInt(minutes).ToString("00"), ampm);
         }
         else
         {

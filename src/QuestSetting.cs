@@ -20,7 +20,7 @@ public class QuestConfig
     public QuestConfig()
     {
         activelevel = 1;
-        maxNormalTypes = maxGiantTypes = 3;
+        maxNormalTypes = maxGiantTypes = maxTypes;
         normalReqs = 3;
         giantReqs = mushroomReqs = 0;
         basePrice = 10;
